@@ -68,7 +68,7 @@ namespace SCM.KPI.DTO.Tests
         [Fact]
         public void ConfigImportCrossesTheWireWithItsLanesAndDetails()
         {
-            var config = new KpiConfigImportDTO { KPI_GID = "G1", KPI_ID = "KPI01", TM_ID = "TRUCK" };
+            var config = new KpiConfigImportDTO { KPI_GID = "G1", KPI_ID = "KPI01", TM_ID = "TRUCK", PRIORITY = 2m, IS_ACTIVE = "Y", KPI_DAY = 15m };
             config.listKpiConfigLane.Add(new KpiConfigLaneImportDTO { KPI_ID = "KPI01", LANE_NAME = "SH-BJ" });
             config.listKpiConfigLaneDetail.Add(new KpiConfigLaneDetailImportDTO { LANE_NAME = "SH-BJ", IS_CREATE_QP = "Y" });
 
@@ -76,6 +76,9 @@ namespace SCM.KPI.DTO.Tests
 
             Assert.Null(copy.KPI_GID);
             Assert.Equal("KPI01", copy.KPI_ID);
+            Assert.Equal(2m, copy.PRIORITY);
+            Assert.Equal("Y", copy.IS_ACTIVE);
+            Assert.Equal(15m, copy.KPI_DAY);
             Assert.Equal("SH-BJ", Assert.Single(copy.listKpiConfigLane).LANE_NAME);
             Assert.Equal("Y", Assert.Single(copy.listKpiConfigLaneDetail).IS_CREATE_QP);
         }

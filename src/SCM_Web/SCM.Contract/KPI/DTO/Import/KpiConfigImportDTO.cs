@@ -70,11 +70,14 @@ namespace SCM.KPI.DTO.Import
         [Required]
         [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateSourceUrl = "GetTransportModeList", AutoComplateSndID = "TM_GID", AutoComplateAdvancedSearchAction = "GetTransportModeListByPage", AutoComplateAdvancedSearchType = typeof(SCM.Configration.DTO.Query.TransportModeQueryDTO), AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
         public string TM_ID { get; set; }
+        [DataMember]
         [DTOEdit("基础信息")]
         public decimal PRIORITY { get; set; }
+        [DataMember]
         [ConvertValue("Y:是,N:否")]
         [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.RadioButton)]
         public string IS_ACTIVE { get; set; }
+        [DataMember]
         [DTOEdit("基础信息", DefaultValue = "15")]
         public decimal KPI_DAY { get; set; }
 
