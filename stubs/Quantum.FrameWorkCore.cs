@@ -61,7 +61,6 @@ namespace Quantum.FrameWorkCore.WebUI.AttributeTool
             DropDownList,
             Select,
             AutoComplate,
-            AutoComplete,
             Check,
             CheckBox,
             RadioButton,

@@ -32,7 +32,7 @@ namespace SCM.KPI.DTO.Import
         /// 承运商ID
         /// </summary>
         [DataMember]
-        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateSourceUrl = "GetServiceProviderList", AutoComplateSndID = "SP_GID", AutoComplateAdvancedSearchAction = "GetServiceProviderListByPage", AutoComplateAdvancedSearchType = typeof(SCM.Configration.DTO.Query.ServiceProviderQueryDTO), AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.AutoComplate, AutoComplateSourceUrl = "GetServiceProviderList", AutoComplateSndID = "SP_GID", AutoComplateAdvancedSearchAction = "GetServiceProviderListByPage", AutoComplateAdvancedSearchType = typeof(SCM.Configration.DTO.Query.ServiceProviderQueryDTO), AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
         public string SP_ID { get; set; }
         /// <summary>
         /// 承运商ID翻译
@@ -68,7 +68,7 @@ namespace SCM.KPI.DTO.Import
 
         [DataMember]
         [Required]
-        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.AutoComplete, AutoComplateSourceUrl = "GetTransportModeList", AutoComplateSndID = "TM_GID", AutoComplateAdvancedSearchAction = "GetTransportModeListByPage", AutoComplateAdvancedSearchType = typeof(SCM.Configration.DTO.Query.TransportModeQueryDTO), AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
+        [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.AutoComplate, AutoComplateSourceUrl = "GetTransportModeList", AutoComplateSndID = "TM_GID", AutoComplateAdvancedSearchAction = "GetTransportModeListByPage", AutoComplateAdvancedSearchType = typeof(SCM.Configration.DTO.Query.TransportModeQueryDTO), AutoComplateIsMatch = true, AutoComplateIsAdvancedSearch = true)]
         public string TM_ID { get; set; }
         [DataMember]
         [DTOEdit("基础信息")]
