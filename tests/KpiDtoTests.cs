@@ -36,7 +36,7 @@ namespace SCM.KPI.DTO.Tests
         }
 
         /// <summary>
-        /// Jobs 1 to 6 and 8: a form or an import with every required field filled but one
+        /// A form or an import with every required field filled but one
         /// fails validation on that field alone.
         /// </summary>
         [Theory]
